@@ -1,0 +1,6 @@
+namespace FustellatoreBobine
+{
+    public class SaveNewDefaultSetForm : System.Windows.Forms.Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace FustellatoreBobine
+{
+    public class SplashForm : System.Windows.Forms.Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace FustellatoreBobine
+{
+    public class UnitAccessForm : System.Windows.Forms.Form
+    {
+    }
+}
