@@ -22,10 +22,30 @@ namespace FustellatoreBobine.Tests
         public List<string> messaggi = new List<string>();
         public DialogResult risposta = DialogResult.Yes;
 
+        // Mono consegna gli eventi dei BackgroundWorker al primo thread che ha creato controlli:
+        // tutte le prove girano quindi sullo stesso thread STA
+        private static readonly System.Collections.Concurrent.BlockingCollection<Action> coda = new System.Collections.Concurrent.BlockingCollection<Action>();
+
+        static Banco()
+        {
+            Thread t = new Thread(() =>
+            {
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                foreach (Action azione in coda.GetConsumingEnumerable())
+                {
+                    azione();
+                }
+            });
+            t.IsBackground = true;
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+        }
+
         public static void Prova(Action<Banco> prova, Action<Banco> prima = null)
         {
             Exception errore = null;
-            Thread t = new Thread(() =>
+            ManualResetEventSlim fatto = new ManualResetEventSlim();
+            coda.Add(() =>
             {
                 Banco b = new Banco();
                 try
@@ -46,11 +66,10 @@ namespace FustellatoreBobine.Tests
                         b.form.Dispose();
                     }
                     Application.DoEvents();
+                    fatto.Set();
                 }
             });
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            t.Join();
+            fatto.Wait();
             if (errore != null)
             {
                 throw new Exception(errore.Message, errore);
