@@ -1035,15 +1035,14 @@ namespace FustellatoreBobine
             NodoLinguaSelezionata = XmlLanguages.DocumentElement.ChildNodes[lingua_selezionata];
             foreach (System.Xml.XmlNode nodo in NodoLinguaSelezionata.ChildNodes)
             {
-                Control[] controlli = this.Controls.Find(nodo.Name, true);
-                ToolStripItem[] voci = toolStrip1.Items.Find(nodo.Name, true);
-                if (controlli.Length > 0)
+                object controllo = typeof(MainForm).GetField(nodo.Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(this);
+                if (controllo is Control)
                 {
-                    controlli[0].Text = nodo.InnerText;
+                    ((Control)controllo).Text = nodo.InnerText;
                 }
-                else if (voci.Length > 0)
+                else
                 {
-                    voci[0].Text = nodo.InnerText;
+                    ((ToolStripItem)controllo).Text = nodo.InnerText;
                 }
             }
         }
