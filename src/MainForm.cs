@@ -991,7 +991,14 @@ namespace FustellatoreBobine
                 MostraMessaggio("Manual not found: " + path_pdf, "Help", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            Process.Start(Path.GetFullPath(path_pdf.Replace('\\', Path.DirectorySeparatorChar)));
+            try
+            {
+                Process.Start(Path.GetFullPath(path_pdf.Replace('\\', Path.DirectorySeparatorChar)));
+            }
+            catch (Win32Exception)
+            {
+                MostraMessaggio("No program to open " + path_pdf, "Help", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         private void userManualToolStripMenuItem_Click(object sender, EventArgs e)
