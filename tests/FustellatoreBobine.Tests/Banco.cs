@@ -184,6 +184,18 @@ namespace FustellatoreBobine.Tests
             Application.DoEvents();
         }
 
+        // Il PDF col solo rettangolo, modalità e copie (null: modalità copie spenta)
+        public void Job(bool blank, string copie)
+        {
+            ApriJob(Pdf(cerchio: false));
+            C<CheckBox>("cbBlank").Checked = blank;
+            if (copie != null)
+            {
+                C<CheckBox>("cbDeterminedCutsONOFF").Checked = true;
+                Testo("tbCopies", copie);
+            }
+        }
+
         public void Taglia(string pulsante = "btnPrint")
         {
             Clic(pulsante);

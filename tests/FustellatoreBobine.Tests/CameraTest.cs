@@ -36,9 +36,7 @@ namespace FustellatoreBobine.Tests
             Frame(con_blackmark).Save("camera.png");
             Assert.True(Banco.Attendi(() => b.form.ultimo_frame != null && MainForm.blackmark_presente(b.form.ultimo_frame, 200) == con_blackmark));
             Assert.NotNull(b.C<PictureBox>("pbCam").Image);
-            b.ApriJob(b.Pdf(cerchio: false));
-            b.C<CheckBox>("cbDeterminedCutsONOFF").Checked = true;
-            b.Testo("tbCopies", "2");
+            b.Job(false, "2");
             File.Delete("plotter.log");
             b.Taglia();
         }

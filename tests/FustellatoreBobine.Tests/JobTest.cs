@@ -72,10 +72,7 @@ namespace FustellatoreBobine.Tests
             Banco.Prova(b =>
             {
                 b.Calibra();
-                b.ApriJob(b.Pdf(cerchio: false));
-                b.C<CheckBox>("cbBlank").Checked = true;
-                b.C<CheckBox>("cbDeterminedCutsONOFF").Checked = true;
-                b.Testo("tbCopies", "2");
+                b.Job(true, "2");
                 b.Testo("tbOffsetX", "3");
                 File.Delete("plotter.log");
                 b.Taglia();
@@ -99,10 +96,7 @@ namespace FustellatoreBobine.Tests
             Banco.Prova(b =>
             {
                 b.Calibra();
-                b.ApriJob(b.Pdf(cerchio: false));
-                b.C<CheckBox>("cbBlank").Checked = true;
-                b.C<CheckBox>("cbDeterminedCutsONOFF").Checked = true;
-                b.Testo("tbCopies", "300");
+                b.Job(true, "300");
                 b.Clic("btnPrint");
                 b.Clic("btnPauseResume");
                 Assert.Equal("Resume", b.C<Button>("btnPauseResume").Text);
@@ -123,8 +117,7 @@ namespace FustellatoreBobine.Tests
             Banco.Prova(b =>
             {
                 b.Calibra();
-                b.ApriJob(b.Pdf(cerchio: false));
-                b.C<CheckBox>("cbBlank").Checked = true;
+                b.Job(true, null);
                 b.Clic("btnPrint");
                 Banco.Attendi(() => b.form.TagliEffettuati > 3);
                 b.Clic("btnStopMedia");
@@ -139,8 +132,7 @@ namespace FustellatoreBobine.Tests
             Banco.Prova(b =>
             {
                 b.Calibra();
-                b.ApriJob(b.Pdf(cerchio: false));
-                b.Testo("tbCopies", "");
+                b.Job(false, "");
                 File.Delete("plotter.log");
                 b.Clic("btnPrint");
                 Assert.False(b.C<System.ComponentModel.BackgroundWorker>("bwCutJob").IsBusy);

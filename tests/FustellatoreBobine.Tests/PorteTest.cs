@@ -9,8 +9,7 @@ namespace FustellatoreBobine.Tests
         private static void Avvia_job_senza_fine(Banco b)
         {
             b.Calibra();
-            b.ApriJob(b.Pdf(cerchio: false));
-            b.C<CheckBox>("cbBlank").Checked = true;
+            b.Job(true, null);
             b.Clic("btnPrint");
         }
 
@@ -64,10 +63,7 @@ namespace FustellatoreBobine.Tests
                 Assert.Equal(2, b.form.printer_material_end_count);
                 Assert.False(b.form.messaggio_errore_carta_aperto);
 
-                b.ApriJob(b.Pdf(cerchio: false));
-                b.C<CheckBox>("cbDeterminedCutsONOFF").Checked = true;
-                b.Testo("tbCopies", "2");
-                b.C<CheckBox>("cbBlank").Checked = true;
+                b.Job(true, "2");
                 b.Taglia();
                 Assert.Equal("2", b.C<Label>("lblCuttingCounter").Text);
                 b.form.messaggio_stampante("cccc");

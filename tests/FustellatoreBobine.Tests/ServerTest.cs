@@ -40,9 +40,7 @@ namespace FustellatoreBobine.Tests
                 {
                     Assert.True(Banco.Attendi(() => b.form.virgo_connesso_a_server));
                     b.Calibra();
-                    b.ApriJob(b.Pdf(cerchio: false));
-                    b.C<CheckBox>("cbBlank").Checked = true;
-                    b.C<CheckBox>("cbDeterminedCutsONOFF").Checked = true;
+                    b.Job(true, "1");
                     b.Taglia();
                     Assert.True(Banco.Attendi(() => { lock (ricevuto) return ricevuto.ToString().Contains("JOB_END;SN42;job test.pdf;1;"); }));
                     Assert.Contains("JOB_START;SN42;job test.pdf", ricevuto.ToString());
