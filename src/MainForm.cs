@@ -928,11 +928,9 @@ namespace FustellatoreBobine
             blackmark_found = false;
             for (LengthCounter = 0; !CancelCutJob && !bwCutJob.CancellationPending; LengthCounter++)
             {
-                Bitmap frame;
                 lock (lock_frame)
                 {
-                    frame = ultimo_frame;
-                    if (frame != null && blackmark_presente(frame, area_bm))
+                    if (ultimo_frame != null && blackmark_presente(ultimo_frame, area_bm))
                     {
                         blackmark_found = true;
                         check_blackmark_found++;
