@@ -544,12 +544,7 @@ namespace FustellatoreBobine
             time_start = Environment.TickCount;
             time_pause = 0;
 
-            foreach (Control c in new Control[] { btnPrint, btnTest, btnOpen, btnOpenLastJob, btnCheckForce, gbBlank, gbBlackmark, gbCopyMode, tbForce, tbSpeed,
-                btnFastForwardMedia, btnForwardMedia, btnBackwardMedia, btnFastBackwardMedia })
-            {
-                c.Enabled = false;
-            }
-            btnPauseResume.Enabled = !cut_test_forza;
+            abilita_controlli_taglio(false);
             lblCuttingCounter.Text = "0";
             lblStatus.Text = cut_test_forza ? "Cut test..." : "Cutting " + nome_senza_percorso;
             bwCutJob.RunWorkerAsync(cbBlank.Checked);
@@ -617,7 +612,8 @@ namespace FustellatoreBobine
                 time_pause += Environment.TickCount - time_start_pause;
             }
             job_in_pausa = false;
-            time_elapsed = (Environment.TickCount - time_start - time_pause) / 1000;
+            int millisecondi = Environment.TickCount - time_start - time_pause;
+            time_elapsed = millisecondi / 1000;
             time_hours = time_elapsed / 3600;
             time_minutes = time_elapsed / 60 % 60;
             time_seconds = time_elapsed % 60;
@@ -639,20 +635,26 @@ namespace FustellatoreBobine
             {
                 objJobFileData.job_cuts_done = TagliEffettuati;
                 objJobFileData.job_time_elapsed_seconds = time_elapsed;
-                objJobFileData.job_time_elapsed_milliseconds = Environment.TickCount - time_start - time_pause;
+                objJobFileData.job_time_elapsed_milliseconds = millisecondi;
                 scrivi_report();
                 accoda_messaggio_server("JOB_END;" + objJobFileData.unit_sn + ";" + nome_senza_percorso + ";" + TagliEffettuati + ";" + time_elapsed);
                 lblCuttingCounter.Text = TagliEffettuati.ToString();
                 lblStatus.Text = (esito_taglio != null ? esito_taglio + ". " : "Job ended. ") + TagliEffettuati + " copies in " + tempo;
             }
 
+            abilita_controlli_taglio(true);
+            btnPauseResume.Text = "Pause";
+        }
+
+        // Durante un taglio restano attivi solo Pausa (non per il taglio di prova), Stop e gli offset
+        private void abilita_controlli_taglio(bool abilita)
+        {
             foreach (Control c in new Control[] { btnPrint, btnTest, btnOpen, btnOpenLastJob, btnCheckForce, gbBlank, gbBlackmark, gbCopyMode, tbForce, tbSpeed,
                 btnFastForwardMedia, btnForwardMedia, btnBackwardMedia, btnFastBackwardMedia })
             {
-                c.Enabled = true;
+                c.Enabled = abilita;
             }
-            btnPauseResume.Enabled = false;
-            btnPauseResume.Text = "Pause";
+            btnPauseResume.Enabled = !abilita && !cut_test_forza;
         }
 
         // Una riga per job finito, colonne con i nomi dei campi di JobFileData
