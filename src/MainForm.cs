@@ -649,11 +649,12 @@ namespace FustellatoreBobine
         // Durante un taglio restano attivi solo Pausa (non per il taglio di prova), Stop e gli offset
         private void abilita_controlli_taglio(bool abilita)
         {
-            foreach (Control c in new Control[] { btnPrint, btnTest, btnOpen, btnOpenLastJob, btnCheckForce, gbBlank, gbBlackmark, gbCopyMode, tbForce, tbSpeed,
+            foreach (Control c in new Control[] { btnPrint, btnTest, btnOpen, btnOpenLastJob, btnCheckForce, gbBlank, gbCopyMode, tbForce, tbSpeed,
                 btnFastForwardMedia, btnForwardMedia, btnBackwardMedia, btnFastBackwardMedia })
             {
                 c.Enabled = abilita;
             }
+            gbBlackmark.Enabled = abilita && !cbBlank.Checked;
             btnPauseResume.Enabled = !abilita && !cut_test_forza;
         }
 

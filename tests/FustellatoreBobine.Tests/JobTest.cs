@@ -87,6 +87,7 @@ namespace FustellatoreBobine.Tests
                 Assert.StartsWith("job test.pdf;", report[1]);
                 Assert.Contains(";2;", report[1]);
                 Assert.True(b.C<Button>("btnPrint").Enabled);
+                Assert.False(b.C<GroupBox>("gbBlackmark").Enabled);
             });
         }
 
