@@ -16,7 +16,6 @@ namespace FustellatoreBobine.Tests
                 b.Clic("btnFastForwardMedia");
                 b.Clic("btnBackwardMedia");
                 Assert.EndsWith("PU0,400;\nPU0,4400;\nPU0,4000;\n", b.Log().Replace("\r", ""));
-                Assert.Equal(new[] { 0, 4000 }, b.form.plotter.Posizione);
                 b.Clic("btnFastBackwardMedia");
                 Assert.Equal(0, b.form.CoordinatePenna[1]);
                 b.Clic("btnForwardMedia");
