@@ -894,9 +894,18 @@ namespace FustellatoreBobine
             Bitmap frame = (Bitmap)e.UserState;
             lock (lock_frame)
             {
+                if (ultimo_frame != null)
+                {
+                    ultimo_frame.Dispose();
+                }
                 ultimo_frame = new Bitmap(frame);
             }
+            Image frame_precedente = pbCam.Image;
             pbCam.Image = frame;
+            if (frame_precedente != null)
+            {
+                frame_precedente.Dispose();
+            }
         }
 
         private void bwCam_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

@@ -53,6 +53,11 @@ namespace FustellatoreBobine.Tests
                 Assert.Contains("PU0,4064;", log);
                 Assert.Equal(2, b.form.check_blackmark_found);
                 Assert.Contains("Job ended. 2 copies", b.C<Label>("lblStatus").Text);
+
+                // Il frame mostrato prima viene liberato quando arriva il successivo
+                Image mostrato = b.C<PictureBox>("pbCam").Image;
+                Assert.True(Banco.Attendi(() => b.C<PictureBox>("pbCam").Image != mostrato));
+                Assert.Throws<System.ArgumentException>(() => mostrato.Width);
             });
         }
 
