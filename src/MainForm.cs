@@ -563,7 +563,10 @@ namespace FustellatoreBobine
                 }
                 if (!blank && !cut_test_forza && !cerca_blackmark())
                 {
-                    esito_taglio = "Black-mark not found: job stopped";
+                    if (!CancelCutJob)
+                    {
+                        esito_taglio = "Black-mark not found: job stopped";
+                    }
                     break;
                 }
 

@@ -73,6 +73,14 @@ namespace FustellatoreBobine.Tests
                 Assert.Equal(1, b.form.check_blackmark_not_found);
                 Assert.Contains("Black-mark not found", b.C<Label>("lblStatus").Text);
                 Assert.Equal("0", b.C<Label>("lblCuttingCounter").Text);
+
+                // Stop durante la ricerca ferma il job senza dire che il blackmark manca
+                b.Testo("tbBlackmarks", "100000");
+                b.Clic("btnPrint");
+                Assert.True(Banco.Attendi(() => b.form.LengthCounter > 5));
+                b.Clic("btnStopMedia");
+                Assert.True(Banco.Attendi(() => !b.C<System.ComponentModel.BackgroundWorker>("bwCutJob").IsBusy));
+                Assert.StartsWith("Stopped", b.C<Label>("lblStatus").Text);
             });
         }
     }
