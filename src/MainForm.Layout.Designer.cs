@@ -273,7 +273,7 @@ namespace FustellatoreBobine
             this.howToCreateCuttingFileInIllustratorToolStripMenuItem.Name = "howToCreateCuttingFileInIllustratorToolStripMenuItem";
             this.howToCreateCuttingFileInIllustratorToolStripMenuItem.Size = new System.Drawing.Size(358, 22);
             this.howToCreateCuttingFileInIllustratorToolStripMenuItem.Text = "How to create cutting file in illustrator";
-            this.howToCreateCuttingFileInIllustratorToolStripMenuItem.Click += new System.EventHandler(this.howToolStripMenuItem_Click);
+            this.howToCreateCuttingFileInIllustratorToolStripMenuItem.Click += new System.EventHandler(this.howToCreateCuttingFileInIllustratorToolStripMenuItem_Click);
             // 
             // howToCreateCuttingFileInIllustratorForBlankModeToolStripMenuItem
             // 
@@ -511,7 +511,7 @@ namespace FustellatoreBobine
             this.btnOffsetYPlus.TabIndex = 9;
             this.btnOffsetYPlus.UseVisualStyleBackColor = true;
             this.btnOffsetYPlus.EnabledChanged += new System.EventHandler(this.btnOffsetYPlus_EnabledChanged);
-            this.btnOffsetYPlus.Click += new System.EventHandler(this.btnOffsetY_Click);
+            this.btnOffsetYPlus.Click += new System.EventHandler(this.btnOffsetYPlus_Click);
             // 
             // lblUnitOffX
             // 

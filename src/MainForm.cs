@@ -796,7 +796,7 @@ namespace FustellatoreBobine
             cambia_offset(tbOffsetX, ref CurrentOffsetX, -1);
         }
 
-        private void btnOffsetY_Click(object sender, EventArgs e)
+        private void btnOffsetYPlus_Click(object sender, EventArgs e)
         {
             cambia_offset(tbOffsetY, ref CurrentOffsetY, 1);
         }
@@ -1019,7 +1019,7 @@ namespace FustellatoreBobine
             apri_manuale("UserManual.pdf");
         }
 
-        private void howToolStripMenuItem_Click(object sender, EventArgs e)
+        private void howToCreateCuttingFileInIllustratorToolStripMenuItem_Click(object sender, EventArgs e)
         {
             apri_manuale("CuttingFileIllustrator.pdf");
         }
