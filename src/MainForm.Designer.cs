@@ -33,7 +33,7 @@ namespace FustellatoreBobine
         private System.Windows.Forms.Label lblOffsetY;
         private System.Windows.Forms.TextBox tbOffsetY;
         private System.Windows.Forms.Label lblUnitOffY;
-        private protected System.Windows.Forms.Button btnOffsetYPlus;
+        private System.Windows.Forms.Button btnOffsetYPlus;
         private System.Windows.Forms.GroupBox gbPDFpreview;
         private System.Windows.Forms.PictureBox pbPDFpreview;
         private System.Windows.Forms.GroupBox gbBlank;
@@ -118,10 +118,9 @@ namespace FustellatoreBobine
 
         private void DisposeComponents()
         {
-            System.ComponentModel.IContainer container = components;
-            if (container != null)
+            if (components != null)
             {
-                container.Dispose();
+                components.Dispose();
             }
         }
 
